@@ -10,7 +10,7 @@ namespace Spikes.ActivityStreams
 	public class ActivityStream
 	{
         /// <summary>
-        /// An array of <see cref="Activity.Activity"/> objects.
+        /// An array of <see cref="Activity"/> objects.
         /// </summary>
         [JsonProperty(PropertyName = "items")]
         [DataMember(Name = "items")]
